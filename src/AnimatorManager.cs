@@ -8,7 +8,7 @@ public class AnimatorManager : MonoBehaviour
     void Awake()
     {
         foreach (var callBack in animator.GetBehaviours<AnimatorStateCallBack>())
-            callBack.animatorController = this;
+            callBack.animatorManager = this;
     }
 
     public void MotionEnterHandler(int shortNameHash)

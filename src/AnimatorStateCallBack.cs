@@ -19,17 +19,17 @@ public class AnimatorStateCallBack : StateMachineBehaviour
     /// Assigned from code only; while null, state enter and exit events are dropped.
     /// </summary>
     [HideInInspector]
-    public AnimatorManager animatorController;
+    public AnimatorManager animatorManager;
 
     override public void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
     {
-        if (animatorController != null)
-            animatorController.MotionEnterHandler(stateInfo.shortNameHash);
+        if (animatorManager != null)
+            animatorManager.MotionEnterHandler(stateInfo.shortNameHash);
     }
 
     override public void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
     {
-        if (animatorController != null)
-            animatorController.MotionExitHandler(stateInfo.shortNameHash);
+        if (animatorManager != null)
+            animatorManager.MotionExitHandler(stateInfo.shortNameHash);
     }
 }
