@@ -10,8 +10,8 @@ public class AnimatorNameDefine
     public static readonly int Attack2State = Animator.StringToHash("Attack2");
     public static readonly int Attack3State = Animator.StringToHash("Attack3");
     public static readonly int SpeedUpBackState = Animator.StringToHash("jiasuback");
-    public static readonly int ChuChangkState = Animator.StringToHash("chuchang");
-};
+    public static readonly int EntranceState = Animator.StringToHash("chuchang");
+}
 
 public class AnimatorStateCallBack : StateMachineBehaviour
 {
